@@ -14,6 +14,983 @@ namespace wysf {
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class WysfDataSet : global::System.Data.DataSet {
+        
+        private xqbDataTable tablexqb;
+        
+        private LhbDataTable tableLhb;
+        
+        private yzbDataTable tableyzb;
+        
+        private gzsjDataTable tablegzsj;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public WysfDataSet() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public xqbDataTable xqb {
+            get {
+                return this.tablexqb;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public LhbDataTable Lhb {
+            get {
+                return this.tableLhb;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public yzbDataTable yzb {
+            get {
+                return this.tableyzb;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public gzsjDataTable gzsj {
+            get {
+                return this.tablegzsj;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitClass() {
+            this.DataSetName = "WysfDataSet";
+            this.tablexqb = new xqbDataTable();
+            base.Tables.Add(this.tablexqb);
+            this.tableLhb = new LhbDataTable();
+            base.Tables.Add(this.tableLhb);
+            this.tableyzb = new yzbDataTable();
+            base.Tables.Add(this.tableyzb);
+            this.tablegzsj = new gzsjDataTable();
+            base.Tables.Add(this.tablegzsj);
+        }
+        
+        public delegate void yzbRowChangeEventHandler(object sender, yzbRowChangeEvent e);
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class xqbDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn column小区名称;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public xqbDataTable() {
+                this.TableName = "xqb";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 小区名称Column {
+                get {
+                    return this.column小区名称;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.column小区名称 = new global::System.Data.DataColumn("小区名称", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column小区名称);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new xqbRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(xqbRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class LhbDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn column小区名称;
+            
+            private global::System.Data.DataColumn column楼号;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public LhbDataTable() {
+                this.TableName = "Lhb";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 小区名称Column {
+                get {
+                    return this.column小区名称;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 楼号Column {
+                get {
+                    return this.column楼号;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.column小区名称 = new global::System.Data.DataColumn("小区名称", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column小区名称);
+                this.column楼号 = new global::System.Data.DataColumn("楼号", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column楼号);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new LhbRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(LhbRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class gzsjDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn column年度;
+            
+            private global::System.Data.DataColumn column月份;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public gzsjDataTable() {
+                this.TableName = "gzsj";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 年度Column {
+                get {
+                    return this.column年度;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 月份Column {
+                get {
+                    return this.column月份;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.column年度 = new global::System.Data.DataColumn("年度", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column年度);
+                this.column月份 = new global::System.Data.DataColumn("月份", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column月份);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new gzsjRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(gzsjRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class mmbDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnID;
+            
+            private global::System.Data.DataColumn columnZcm;
+            
+            private global::System.Data.DataColumn columnWordTime;
+            
+            private global::System.Data.DataColumn columnAzTime;
+            
+            private global::System.Data.DataColumn columnA;
+            
+            private global::System.Data.DataColumn columnB;
+            
+            private global::System.Data.DataColumn columnC;
+            
+            private global::System.Data.DataColumn columnD;
+            
+            private global::System.Data.DataColumn columnE;
+            
+            private global::System.Data.DataColumn columnF;
+            
+            private global::System.Data.DataColumn columnG;
+            
+            private global::System.Data.DataColumn columnH;
+            
+            private global::System.Data.DataColumn columnI;
+            
+            private global::System.Data.DataColumn columnJ;
+            
+            private global::System.Data.DataColumn columnK;
+            
+            private global::System.Data.DataColumn columnL;
+            
+            private global::System.Data.DataColumn columnM;
+            
+            private global::System.Data.DataColumn columnN;
+            
+            private global::System.Data.DataColumn columnO;
+            
+            private global::System.Data.DataColumn columnP;
+            
+            private global::System.Data.DataColumn columnQ;
+            
+            private global::System.Data.DataColumn columnR;
+            
+            private global::System.Data.DataColumn columnS;
+            
+            private global::System.Data.DataColumn columnT;
+            
+            private global::System.Data.DataColumn columnU;
+            
+            private global::System.Data.DataColumn columnV;
+            
+            private global::System.Data.DataColumn columnW;
+            
+            private global::System.Data.DataColumn columnX;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public mmbDataTable() {
+                this.TableName = "mmb";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ZcmColumn {
+                get {
+                    return this.columnZcm;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WordTimeColumn {
+                get {
+                    return this.columnWordTime;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AzTimeColumn {
+                get {
+                    return this.columnAzTime;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AColumn {
+                get {
+                    return this.columnA;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BColumn {
+                get {
+                    return this.columnB;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CColumn {
+                get {
+                    return this.columnC;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DColumn {
+                get {
+                    return this.columnD;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EColumn {
+                get {
+                    return this.columnE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FColumn {
+                get {
+                    return this.columnF;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GColumn {
+                get {
+                    return this.columnG;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HColumn {
+                get {
+                    return this.columnH;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IColumn {
+                get {
+                    return this.columnI;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn JColumn {
+                get {
+                    return this.columnJ;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KColumn {
+                get {
+                    return this.columnK;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LColumn {
+                get {
+                    return this.columnL;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MColumn {
+                get {
+                    return this.columnM;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NColumn {
+                get {
+                    return this.columnN;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OColumn {
+                get {
+                    return this.columnO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PColumn {
+                get {
+                    return this.columnP;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn QColumn {
+                get {
+                    return this.columnQ;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RColumn {
+                get {
+                    return this.columnR;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SColumn {
+                get {
+                    return this.columnS;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TColumn {
+                get {
+                    return this.columnT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn UColumn {
+                get {
+                    return this.columnU;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VColumn {
+                get {
+                    return this.columnV;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WColumn {
+                get {
+                    return this.columnW;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn XColumn {
+                get {
+                    return this.columnX;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.columnZcm = new global::System.Data.DataColumn("Zcm", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnZcm);
+                this.columnWordTime = new global::System.Data.DataColumn("WordTime", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWordTime);
+                this.columnAzTime = new global::System.Data.DataColumn("AzTime", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAzTime);
+                this.columnA = new global::System.Data.DataColumn("A", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA);
+                this.columnB = new global::System.Data.DataColumn("B", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnB);
+                this.columnC = new global::System.Data.DataColumn("C", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC);
+                this.columnD = new global::System.Data.DataColumn("D", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnD);
+                this.columnE = new global::System.Data.DataColumn("E", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnE);
+                this.columnF = new global::System.Data.DataColumn("F", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnF);
+                this.columnG = new global::System.Data.DataColumn("G", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnG);
+                this.columnH = new global::System.Data.DataColumn("H", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnH);
+                this.columnI = new global::System.Data.DataColumn("I", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnI);
+                this.columnJ = new global::System.Data.DataColumn("J", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnJ);
+                this.columnK = new global::System.Data.DataColumn("K", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnK);
+                this.columnL = new global::System.Data.DataColumn("L", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL);
+                this.columnM = new global::System.Data.DataColumn("M", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnM);
+                this.columnN = new global::System.Data.DataColumn("N", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnN);
+                this.columnO = new global::System.Data.DataColumn("O", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnO);
+                this.columnP = new global::System.Data.DataColumn("P", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnP);
+                this.columnQ = new global::System.Data.DataColumn("Q", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQ);
+                this.columnR = new global::System.Data.DataColumn("R", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnR);
+                this.columnS = new global::System.Data.DataColumn("S", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnS);
+                this.columnT = new global::System.Data.DataColumn("T", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnT);
+                this.columnU = new global::System.Data.DataColumn("U", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnU);
+                this.columnV = new global::System.Data.DataColumn("V", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnV);
+                this.columnW = new global::System.Data.DataColumn("W", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnW);
+                this.columnX = new global::System.Data.DataColumn("X", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnX);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class YhbDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn column用户名称;
+            
+            private global::System.Data.DataColumn column密码;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public YhbDataTable() {
+                this.TableName = "Yhb";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 用户名称Column {
+                get {
+                    return this.column用户名称;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 密码Column {
+                get {
+                    return this.column密码;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.column用户名称 = new global::System.Data.DataColumn("用户名称", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column用户名称);
+                this.column密码 = new global::System.Data.DataColumn("密码", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column密码);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class yhqxbDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn column用户;
+            
+            private global::System.Data.DataColumn column业主数据;
+            
+            private global::System.Data.DataColumn column计算基数;
+            
+            private global::System.Data.DataColumn column水表录入;
+            
+            private global::System.Data.DataColumn column电表录入;
+            
+            private global::System.Data.DataColumn column初始电表;
+            
+            private global::System.Data.DataColumn column初始水表;
+            
+            private global::System.Data.DataColumn column其它费用;
+            
+            private global::System.Data.DataColumn column打印;
+            
+            private global::System.Data.DataColumn column数据备份;
+            
+            private global::System.Data.DataColumn column工作月份;
+            
+            private global::System.Data.DataColumn column报表标题;
+            
+            private global::System.Data.DataColumn column用户管理;
+            
+            private global::System.Data.DataColumn column修改上月水电;
+            
+            private global::System.Data.DataColumn column提取机器码;
+            
+            private global::System.Data.DataColumn column输入注册码;
+            
+            private global::System.Data.DataColumn column用户权限设置;
+            
+            private global::System.Data.DataColumn column数据统计;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public yhqxbDataTable() {
+                this.TableName = "yhqxb";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 用户Column {
+                get {
+                    return this.column用户;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 业主数据Column {
+                get {
+                    return this.column业主数据;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 计算基数Column {
+                get {
+                    return this.column计算基数;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 水表录入Column {
+                get {
+                    return this.column水表录入;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 电表录入Column {
+                get {
+                    return this.column电表录入;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 初始电表Column {
+                get {
+                    return this.column初始电表;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 初始水表Column {
+                get {
+                    return this.column初始水表;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 其它费用Column {
+                get {
+                    return this.column其它费用;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 打印Column {
+                get {
+                    return this.column打印;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 数据备份Column {
+                get {
+                    return this.column数据备份;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 工作月份Column {
+                get {
+                    return this.column工作月份;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 报表标题Column {
+                get {
+                    return this.column报表标题;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 用户管理Column {
+                get {
+                    return this.column用户管理;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 修改上月水电Column {
+                get {
+                    return this.column修改上月水电;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 提取机器码Column {
+                get {
+                    return this.column提取机器码;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 输入注册码Column {
+                get {
+                    return this.column输入注册码;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 用户权限设置Column {
+                get {
+                    return this.column用户权限设置;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 数据统计Column {
+                get {
+                    return this.column数据统计;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.column用户 = new global::System.Data.DataColumn("用户", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column用户);
+                this.column业主数据 = new global::System.Data.DataColumn("业主数据", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column业主数据);
+                this.column计算基数 = new global::System.Data.DataColumn("计算基数", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column计算基数);
+                this.column水表录入 = new global::System.Data.DataColumn("水表录入", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column水表录入);
+                this.column电表录入 = new global::System.Data.DataColumn("电表录入", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column电表录入);
+                this.column初始电表 = new global::System.Data.DataColumn("初始电表", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column初始电表);
+                this.column初始水表 = new global::System.Data.DataColumn("初始水表", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column初始水表);
+                this.column其它费用 = new global::System.Data.DataColumn("其它费用", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column其它费用);
+                this.column打印 = new global::System.Data.DataColumn("打印", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column打印);
+                this.column数据备份 = new global::System.Data.DataColumn("数据备份", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column数据备份);
+                this.column工作月份 = new global::System.Data.DataColumn("工作月份", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column工作月份);
+                this.column报表标题 = new global::System.Data.DataColumn("报表标题", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column报表标题);
+                this.column用户管理 = new global::System.Data.DataColumn("用户管理", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column用户管理);
+                this.column修改上月水电 = new global::System.Data.DataColumn("修改上月水电", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column修改上月水电);
+                this.column提取机器码 = new global::System.Data.DataColumn("提取机器码", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column提取机器码);
+                this.column输入注册码 = new global::System.Data.DataColumn("输入注册码", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column输入注册码);
+                this.column用户权限设置 = new global::System.Data.DataColumn("用户权限设置", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column用户权限设置);
+                this.column数据统计 = new global::System.Data.DataColumn("数据统计", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column数据统计);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class jsjsbDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn column电费单价;
+            
+            private global::System.Data.DataColumn column电表均加;
+            
+            private global::System.Data.DataColumn column水费单价;
+            
+            private global::System.Data.DataColumn column水表均加;
+            
+            private global::System.Data.DataColumn column管理费单价;
+            
+            private global::System.Data.DataColumn column编号;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public jsjsbDataTable() {
+                this.TableName = "jsjsb";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 电费单价Column {
+                get {
+                    return this.column电费单价;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 电表均加Column {
+                get {
+                    return this.column电表均加;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 水费单价Column {
+                get {
+                    return this.column水费单价;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 水表均加Column {
+                get {
+                    return this.column水表均加;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 管理费单价Column {
+                get {
+                    return this.column管理费单价;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 编号Column {
+                get {
+                    return this.column编号;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.column电费单价 = new global::System.Data.DataColumn("电费单价", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column电费单价);
+                this.column电表均加 = new global::System.Data.DataColumn("电表均加", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column电表均加);
+                this.column水费单价 = new global::System.Data.DataColumn("水费单价", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column水费单价);
+                this.column水表均加 = new global::System.Data.DataColumn("水表均加", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column水表均加);
+                this.column管理费单价 = new global::System.Data.DataColumn("管理费单价", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column管理费单价);
+                this.column编号 = new global::System.Data.DataColumn("编号", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column编号);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class BtDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn column标题;
+            
+            private global::System.Data.DataColumn column热线电话;
+            
+            private global::System.Data.DataColumn column编号前题;
+            
+            private global::System.Data.DataColumn column编号;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public BtDataTable() {
+                this.TableName = "Bt";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 标题Column {
+                get {
+                    return this.column标题;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 热线电话Column {
+                get {
+                    return this.column热线电话;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 编号前题Column {
+                get {
+                    return this.column编号前题;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 编号Column {
+                get {
+                    return this.column编号;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.column标题 = new global::System.Data.DataColumn("标题", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column标题);
+                this.column热线电话 = new global::System.Data.DataColumn("热线电话", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column热线电话);
+                this.column编号前题 = new global::System.Data.DataColumn("编号前题", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column编号前题);
+                this.column编号 = new global::System.Data.DataColumn("编号", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column编号);
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class yzbRowChangeEvent : global::System.EventArgs {
+            
+            private yzbRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public yzbRowChangeEvent(yzbRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public yzbRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
