@@ -79,6 +79,7 @@ namespace wysf {
             base.Tables.Add(this.tablegzsj);
         }
         
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public delegate void yzbRowChangeEventHandler(object sender, yzbRowChangeEvent e);
         
         /// <summary>
