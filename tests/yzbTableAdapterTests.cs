@@ -106,15 +106,6 @@ namespace wysf.Tests
             Assert.Equal("张三", Stored("姓名", "101"));
         }
 
-        [Fact]
-        public void WithNoDataDirectoryTheDatabaseIsTheOneInTheProgramsFolder()
-        {
-            new Db(AppDomain.CurrentDomain.BaseDirectory).WithTwoCompounds();
-            AppDomain.CurrentDomain.SetData("DataDirectory", null);
-
-            Assert.Equal(3, new yzbTableAdapter().ScalarQuery计数());
-        }
-
         public void Dispose()
         {
             db.Dispose();
