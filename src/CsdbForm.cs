@@ -98,6 +98,8 @@ namespace wysf
                 this.列表listView.Items.Clear();
                 this.录入button.Enabled = false;
                 this.修改button.Enabled = false;
+                this.录入panel.Visible = false;
+                this.修改panel.Visible = false;
                 // Cleared on every selection, so only a building node leaves an estate and
                 // building name for the later refills to query.
                 this.xqmc = "";

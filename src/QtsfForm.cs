@@ -209,6 +209,7 @@ namespace wysf
             {
                 this.列表listView.Items.Clear();
                 this.录入button.Enabled = false;
+                this.修改panel.Visible = false;
                 xqmc = "";
                 lhmc = "";
                 if (e.Node == this.分类treeView.Nodes[0] && this.xqfl == true)

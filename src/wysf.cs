@@ -125,12 +125,14 @@ namespace wysf
         {
             try
             {
-                // Clearing the list and disabling both buttons means no earlier owner can be
-                // edited once the selection changes.
+                // Clearing the list, disabling both buttons and closing both panels means no
+                // earlier owner can be edited once the selection changes.
                 列表listView.Items.Clear();
                 录入button.Enabled = false;
                 修改button.Enabled = false;
                 修改button.Enabled = false;
+                录入panel.Visible = false;
+                修改panel.Visible = false;
                 xqmc = "";
                 lhmc = "";
                 // The node's depth picks the scope: root, compound or building. Only a building

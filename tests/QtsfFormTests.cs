@@ -8,15 +8,21 @@ namespace wysf.Tests
         private readonly Db db = new Db().WithTwoCompounds();
         private QtsfForm form;
 
+        /// <summary>Opens 其它收费 on 阳光小区 1号楼 and presses 录入 for the owner at that row.</summary>
+        private void Enter(int owner)
+        {
+            form = Ui.Show<QtsfForm>();
+            Ui.Choose(form, "阳光小区", "1号楼");
+            Ui.ClickOwner(form, owner);
+            Ui.Click(form, "录入button");
+        }
+
         [Fact]
         public void AChargeIsSavedInTheWorkingMonthsColumnOnly()
         {
             db.Exec("INSERT INTO gzsj VALUES (?, ?)", 2026, 2);
             db.Exec("INSERT INTO gzsj VALUES (?, ?)", 2026, 3);
-            form = Ui.Show<QtsfForm>();
-            Ui.Choose(form, "阳光小区", "1号楼");
-            Ui.ClickOwner(form, 1);
-            Ui.Click(form, "录入button");
+            Enter(1);
             Ui.Get<TextBox>(form, "其它费用textBox").Text = "12.5";
             Ui.Click(form, "保存button");
 
@@ -24,6 +30,17 @@ namespace wysf.Tests
             Assert.Equal("12.50", Ui.Get<ListView>(form, "列表listView").Items[1].SubItems[2].Text);
             Assert.Equal(12.5m, db.Scalar("SELECT 三月其它费用 FROM yzb WHERE 编号 = ?", "102"));
             Assert.Equal(12.5m, System.Convert.ToDecimal(db.Scalar("SELECT SUM(一月其它费用 + 二月其它费用 + 三月其它费用 + 四月其它费用 + 五月其它费用 + 六月其它费用 + 七月其它费用 + 八月其它费用 + 九月其它费用 + 十月其它费用 + 十一月其它费用 + 十二月其它费用) FROM yzb")));
+        }
+
+        [Fact]
+        public void ChoosingAnotherBuildingClosesThePanelOfTheOwnerShown()
+        {
+            db.Exec("INSERT INTO gzsj VALUES (?, ?)", 2026, 3);
+            Enter(0);
+
+            Ui.Choose(form, "阳光小区", "2号楼");
+
+            Assert.False(Ui.Get<Panel>(form, "修改panel").Visible);
         }
 
         [Fact]

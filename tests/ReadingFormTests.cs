@@ -76,6 +76,19 @@ namespace wysf.Tests
             Assert.True(Ui.Get<Panel>(form, "录入panel").Visible);
         }
 
+        [Theory, InlineData(typeof(CsdbForm)), InlineData(typeof(CssbForm))]
+        public void ChoosingAnotherBuildingClosesThePanelsOfTheOwnerShown(Type type)
+        {
+            Open(type);
+            Ui.Click(form, "录入button");
+            Ui.Click(form, "修改button");
+
+            Ui.Choose(form, "阳光小区", "2号楼");
+
+            Assert.False(Ui.Get<Panel>(form, "录入panel").Visible);
+            Assert.False(Ui.Get<Panel>(form, "修改panel").Visible);
+        }
+
         public void Dispose()
         {
             form.Close();
