@@ -278,16 +278,22 @@ namespace wysf
         // 修改数据录入panel保存按钮设定
         private void 保存button_Click(object sender, EventArgs e)
         {
-
-            // The same refill as in 添加button_Click, so xh must still match the row order of the
-            // query.
-            this.yzbTableAdapter1.FillBy小区楼号(this.wysfDataSet1.yzb, this.xqmc, this.lhmc);
-            DataRow dr = this.wysfDataSet1.Tables["yzb"].Rows[xh];
-            int sss = Convert.ToInt32(this.修改电表数textBox.Text);
-            dr["初始电表"] = sss;
-            this.yzbTableAdapter1.Update(this.wysfDataSet1.yzb);
-            this.列表listView.Items[xh].SubItems[2].Text = sss.ToString();
-            this.修改panel.Visible = false;
+            try
+            {
+                // The same refill as in 添加button_Click, so xh must still match the row order of
+                // the query.
+                this.yzbTableAdapter1.FillBy小区楼号(this.wysfDataSet1.yzb, this.xqmc, this.lhmc);
+                DataRow dr = this.wysfDataSet1.Tables["yzb"].Rows[xh];
+                int sss = Convert.ToInt32(this.修改电表数textBox.Text);
+                dr["初始电表"] = sss;
+                this.yzbTableAdapter1.Update(this.wysfDataSet1.yzb);
+                this.列表listView.Items[xh].SubItems[2].Text = sss.ToString();
+                this.修改panel.Visible = false;
+            }
+            catch (Exception ex)
+            {
+                System.Windows.Forms.MessageBox.Show("发生了如下错误: " + ex.Message);
+            }
 
         }
 

@@ -323,18 +323,26 @@ namespace wysf
         //保存
         private void 保存button_Click(object sender, EventArgs e)
         {
-            // The same area and building are refetched so that row xh is the owner shown at list
-            // index xh. This relies on the query returning rows in the same order.
-            this.yzbTableAdapter1.FillBy小区楼号(this.wysfDataSet1.yzb, xqmc, lhmc);
-            DataRow row = this.wysfDataSet1.Tables["yzb"].Rows[xh];
-            // Text that is not a number throws FormatException from Convert.ToDecimal.
-            decimal a1 = Convert.ToDecimal(this.其它费用textBox.Text);
-            row[fym] = a1;
-            // Update writes only the changed rows back to the database.
-            this.yzbTableAdapter1.Update(this.wysfDataSet1.yzb);
-            // The list cell is set directly, so the list is not reloaded.
-            this.列表listView.Items[this.xh].SubItems[2].Text = a1.ToString("F2");
-            this.修改panel.Visible = false;
+            try
+            {
+                // The same area and building are refetched so that row xh is the owner shown at
+                // list index xh. This relies on the query returning rows in the same order.
+                this.yzbTableAdapter1.FillBy小区楼号(this.wysfDataSet1.yzb, xqmc, lhmc);
+                DataRow row = this.wysfDataSet1.Tables["yzb"].Rows[xh];
+                // Text that is not a number throws FormatException from Convert.ToDecimal, and
+                // the catch below shows it.
+                decimal a1 = Convert.ToDecimal(this.其它费用textBox.Text);
+                row[fym] = a1;
+                // Update writes only the changed rows back to the database.
+                this.yzbTableAdapter1.Update(this.wysfDataSet1.yzb);
+                // The list cell is set directly, so the list is not reloaded.
+                this.列表listView.Items[this.xh].SubItems[2].Text = a1.ToString("F2");
+                this.修改panel.Visible = false;
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("发生了如下错误: " + ex.Message);
+            }
         }
         //其它费用回车
         private void 其它费用textBox_KeyDown(object sender, KeyEventArgs e)

@@ -33,6 +33,20 @@ namespace wysf.Tests
         }
 
         [Fact]
+        public void AChargeThatIsNotANumberShowsTheErrorAndWritesNothing()
+        {
+            db.Exec("INSERT INTO gzsj VALUES (?, ?)", 2026, 3);
+            Enter(0);
+            Ui.Get<TextBox>(form, "其它费用textBox").Text = "12a";
+
+            string shown = Ui.Answer(DialogResult.OK, () => Ui.Click(form, "保存button"));
+
+            Assert.StartsWith("发生了如下错误: ", shown);
+            Assert.True(Ui.Get<Panel>(form, "修改panel").Visible);
+            Assert.Equal(0m, db.Scalar("SELECT 三月其它费用 FROM yzb WHERE 编号 = ?", "101"));
+        }
+
+        [Fact]
         public void ChoosingAnotherBuildingClosesThePanelOfTheOwnerShown()
         {
             db.Exec("INSERT INTO gzsj VALUES (?, ?)", 2026, 3);

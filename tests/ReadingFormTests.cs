@@ -17,8 +17,8 @@ namespace wysf.Tests
 
         public static readonly object[][] Entries =
         {
-            new object[] { typeof(CsdbForm), "电表数textBox", "初始电表" },
-            new object[] { typeof(CssbForm), "水表数textBox", "初始水表" },
+            new object[] { typeof(CsdbForm), "电表数textBox", "修改电表数textBox", "初始电表" },
+            new object[] { typeof(CssbForm), "水表数textBox", "修改水表数textBox", "初始水表" },
         };
 
         private readonly Db db = new Db().WithTwoCompounds();
@@ -63,7 +63,7 @@ namespace wysf.Tests
         }
 
         [Theory, MemberData(nameof(Entries))]
-        public void AReadingThatIsNotAWholeNumberShowsTheErrorAndWritesNothing(Type type, string entry, string column)
+        public void AReadingThatIsNotAWholeNumberShowsTheErrorAndWritesNothing(Type type, string entry, string change, string column)
         {
             Open(type);
             Ui.Click(form, "录入button");
@@ -72,8 +72,16 @@ namespace wysf.Tests
             string shown = Ui.Answer(DialogResult.OK, () => Ui.Click(form, "添加button"));
 
             Assert.StartsWith("发生了如下错误: ", shown);
-            Assert.Equal(0, db.Scalar("SELECT " + column + " FROM yzb WHERE 编号 = ?", "101"));
             Assert.True(Ui.Get<Panel>(form, "录入panel").Visible);
+
+            Ui.Click(form, "修改button");
+            Ui.Get<TextBox>(form, change).Text = "";
+
+            shown = Ui.Answer(DialogResult.OK, () => Ui.Click(form, "保存button"));
+
+            Assert.StartsWith("发生了如下错误: ", shown);
+            Assert.True(Ui.Get<Panel>(form, "修改panel").Visible);
+            Assert.Equal(0, db.Scalar("SELECT " + column + " FROM yzb WHERE 编号 = ?", "101"));
         }
 
         [Theory, InlineData(typeof(CsdbForm)), InlineData(typeof(CssbForm))]
