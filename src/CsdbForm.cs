@@ -265,6 +265,10 @@ namespace wysf
         // 修改按钮设定
         private void 修改button_Click(object sender, EventArgs e)
         {
+            // 录入 moves xh on, so the panel shows the owner at xh, the one that 保存 writes.
+            this.修改编号textBox.Text = this.列表listView.Items[xh].SubItems[0].Text;
+            this.修改姓名textBox.Text = this.列表listView.Items[xh].SubItems[1].Text;
+            this.修改电表数textBox.Text = this.列表listView.Items[xh].SubItems[2].Text;
             this.修改panel.Visible = true;
             this.修改电表数textBox.Focus();
         }

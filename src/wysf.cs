@@ -241,6 +241,10 @@ namespace wysf
 
         private void 修改button_Click(object sender, System.EventArgs e)
         {
+            // 录入 moves xh on, so the panel shows the owner at xh, the one that 保存 writes.
+            修改编号textBox.Text = 列表listView.Items[xh].SubItems[0].Text;
+            修改姓名textBox.Text = 列表listView.Items[xh].SubItems[1].Text;
+            修改水表数textBox.Text = 列表listView.Items[xh].SubItems[2].Text;
             修改panel.Visible = true;
             修改水表数textBox.Focus();
         }

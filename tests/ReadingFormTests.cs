@@ -84,6 +84,22 @@ namespace wysf.Tests
             Assert.Equal(0, db.Scalar("SELECT " + column + " FROM yzb WHERE 编号 = ?", "101"));
         }
 
+        [Theory, MemberData(nameof(Entries))]
+        public void AChangeAfterEntryShowsTheOwnerItSavesTo(Type type, string entry, string change, string column)
+        {
+            Open(type);
+            Ui.Click(form, "录入button");
+            Ui.Get<TextBox>(form, entry).Text = "1200";
+            Ui.Click(form, "添加button");
+            Ui.Click(form, "退出录入button");
+            Ui.Click(form, "修改button");
+            Ui.Get<TextBox>(form, change).Text = "1250";
+            Ui.Click(form, "保存button");
+
+            Assert.Equal("102", Ui.Get<TextBox>(form, "修改编号textBox").Text);
+            Assert.Equal(1250, db.Scalar("SELECT " + column + " FROM yzb WHERE 编号 = ?", "102"));
+        }
+
         [Theory, InlineData(typeof(CsdbForm)), InlineData(typeof(CssbForm))]
         public void ChoosingAnotherBuildingClosesThePanelsOfTheOwnerShown(Type type)
         {
