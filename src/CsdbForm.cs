@@ -86,6 +86,8 @@ namespace wysf
             }
             catch (Exception ex)
             {
+                this.分类treeView.EndUpdate();
+                this.xqfl = true;
                 System.Windows.Forms.MessageBox.Show("建立小区、搂号时发生了如下错误: " + ex.Message);
             }
         }
@@ -164,6 +166,7 @@ namespace wysf
             }
             catch (Exception ex)
             {
+                this.ResumeLayout(false);
                 System.Windows.Forms.MessageBox.Show("建立业主列表数据时发生了如下错误: " + ex.Message);
             }
         }
@@ -172,8 +175,7 @@ namespace wysf
         {
             try
             {
-                // A click on empty space leaves xh unchanged, so the fields reload the previously
-                // chosen owner. With an empty list the Items[xh] lookup throws and is reported.
+                // A click on empty space changes nothing: an owner must be clicked.
                 this.selection = this.列表listView.GetItemAt(e.X, e.Y);
                 if (this.selection != null)
                 {
@@ -182,6 +184,7 @@ namespace wysf
                     this.yzjs = this.列表listView.Items.Count;
                     this.yzjs--;
                 }
+                else return;
 
                 this.修改编号textBox.Text = this.列表listView.Items[xh].SubItems[0].Text;
                 this.编号textBox.Text = this.列表listView.Items[xh].SubItems[0].Text;

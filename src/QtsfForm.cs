@@ -196,6 +196,8 @@ namespace wysf
             }
             catch (Exception ex)
             {
+                this.分类treeView.EndUpdate();
+                xqfl = true;
                 MessageBox.Show("建立小区、搂号时发生了如下错误: " + ex.Message);
             }
         }
@@ -275,12 +277,12 @@ namespace wysf
 
                     lvi.SubItems.Add(lvsi);
                     this.列表listView.Items.Add(lvi);
-                    this.ResumeLayout(false);
-                    
                 }
+                this.ResumeLayout(false);
             }
             catch (Exception ex)
             {
+                this.ResumeLayout(false);
                 MessageBox.Show("建立业主列表数据时发生了如下错误: " + ex.Message);
                 return;
             }
@@ -290,7 +292,7 @@ namespace wysf
         {
             try
             {
-                // A click on empty space leaves selection null, and xh keeps the earlier index.
+                // A click on empty space leaves selection null and changes nothing.
                 selection = this.列表listView.GetItemAt(e.X, e.Y);
                 if (selection != null)
                 {
@@ -301,6 +303,7 @@ namespace wysf
                     yzjs = this.列表listView.Items.Count;
                     yzjs = yzjs - 1;
                 }
+                else return;
                 this.修改编号textBox.Text = this.列表listView.Items[this.xh].SubItems[0].Text;
                 this.修改姓名textBox.Text = this.列表listView.Items[this.xh].SubItems[1].Text;
                 decimal b = Convert.ToDecimal(this.列表listView.Items[this.xh].SubItems[2].Text);

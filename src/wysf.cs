@@ -113,7 +113,7 @@ namespace wysf
                 xqfl = true;
                 分类treeView.SelectedNode = 分类treeView.Nodes[0];
             }                
-            catch (Exception e) { MessageBox.Show("建立小区、搂号时发生了如下错误: " + e.Message); }
+            catch (Exception e) { 分类treeView.EndUpdate(); xqfl = true; MessageBox.Show("建立小区、搂号时发生了如下错误: " + e.Message); }
         }
 
         private void 退出button_Click(object sender, System.EventArgs e)
@@ -186,11 +186,10 @@ namespace wysf
                     lv1.Text = sb.ToString("");
                     lvi.SubItems.Add(lv1);
                     列表listView.Items.Add(lvi);
-                    this.ResumeLayout(false);
-
                 }
+                this.ResumeLayout(false);
             }
-            catch (Exception e) { MessageBox.Show("建立业主列表数据时发生了如下错误: " + e.Message); }
+            catch (Exception e) { this.ResumeLayout(false); MessageBox.Show("建立业主列表数据时发生了如下错误: " + e.Message); }
 
         }
 
@@ -198,8 +197,7 @@ namespace wysf
         {
             try
             {
-                // A click on empty space gives null and keeps the previous xh. With an empty list,
-                // Items[xh] throws and the error is shown.
+                // A click on empty space gives null and changes nothing: an owner must be clicked.
                 selection = 列表listView.GetItemAt(e.X, e.Y);
                 if (selection != null)
                 {
@@ -209,6 +207,7 @@ namespace wysf
                     yzjs = 列表listView.Items.Count;
                     yzjs--;
                 }
+                else return;
                 修改编号textBox.Text = 列表listView.Items[xh].SubItems[0].Text;
                 编号textBox.Text = 列表listView.Items[xh].SubItems[0].Text;
                 修改姓名textBox.Text = 列表listView.Items[xh].SubItems[1].Text;
@@ -873,6 +872,8 @@ namespace wysf
             }
             catch (Exception ee)
             {
+                确定button.Enabled = true;
+                取消button.Enabled = true;
                 MessageBox.Show("拷贝文件时发生了如下错误: " + ee.Message);
             }
  
