@@ -39,7 +39,7 @@ namespace wysf
             this.label2 = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
             this.修改panel = new System.Windows.Forms.Panel();
-            this.button1 = new System.Windows.Forms.Button();
+            this.保存退出button = new System.Windows.Forms.Button();
             this.保存button = new System.Windows.Forms.Button();
             this.修改电表数textBox = new System.Windows.Forms.TextBox();
             this.修改姓名textBox = new System.Windows.Forms.TextBox();
@@ -207,7 +207,7 @@ namespace wysf
             this.退出录入button.TabIndex = 7;
             this.退出录入button.Text = "退  出";
             this.退出录入button.UseVisualStyleBackColor = true;
-            this.退出录入button.Click += new System.EventHandler(this.button2_Click);
+            this.退出录入button.Click += new System.EventHandler(this.退出录入button_Click);
             // 
             // 添加button
             // 
@@ -272,7 +272,7 @@ namespace wysf
             // 
             // 修改panel
             // 
-            this.修改panel.Controls.Add(this.button1);
+            this.修改panel.Controls.Add(this.保存退出button);
             this.修改panel.Controls.Add(this.保存button);
             this.修改panel.Controls.Add(this.修改电表数textBox);
             this.修改panel.Controls.Add(this.修改姓名textBox);
@@ -285,15 +285,15 @@ namespace wysf
             this.修改panel.Size = new System.Drawing.Size(290, 243);
             this.修改panel.TabIndex = 8;
             // 
-            // button1
+            // 保存退出button
             // 
-            this.button1.Location = new System.Drawing.Point(157, 175);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(59, 30);
-            this.button1.TabIndex = 7;
-            this.button1.Text = "退  出";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.保存退出button.Location = new System.Drawing.Point(157, 175);
+            this.保存退出button.Name = "保存退出button";
+            this.保存退出button.Size = new System.Drawing.Size(59, 30);
+            this.保存退出button.TabIndex = 7;
+            this.保存退出button.Text = "退  出";
+            this.保存退出button.UseVisualStyleBackColor = true;
+            this.保存退出button.Click += new System.EventHandler(this.保存退出button_Click);
             // 
             // 保存button
             // 
@@ -406,7 +406,7 @@ namespace wysf
         private System.Windows.Forms.Button 退出录入button;
         private System.Windows.Forms.Button 添加button;
         private System.Windows.Forms.Panel 修改panel;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button 保存退出button;
         private System.Windows.Forms.Button 保存button;
         private System.Windows.Forms.TextBox 修改电表数textBox;
         private System.Windows.Forms.TextBox 修改姓名textBox;

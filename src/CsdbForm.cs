@@ -211,7 +211,7 @@ namespace wysf
         }
 
         // 退出录入数据录入panel
-        private void button2_Click(object sender, EventArgs e)
+        private void 退出录入button_Click(object sender, EventArgs e)
         {
             this.录入panel.Visible = false;
         }
@@ -277,7 +277,7 @@ namespace wysf
         }
 
         // 退出修改数据录入panel
-        private void button1_Click(object sender, EventArgs e)
+        private void 保存退出button_Click(object sender, EventArgs e)
         {
             this.修改panel.Visible = false;
         }
