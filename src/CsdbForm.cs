@@ -73,7 +73,6 @@ namespace wysf
                     this.lhbTableAdapter1.FillBy小区(this.wysfDataSet1.Lhb, xqmc);
                     foreach (DataRow dit in this.wysfDataSet1.Tables["lhb"].Rows)
                     {
-                        string lhmc = dit["楼号"].ToString();
                         System.Windows.Forms.TreeNode myTnc = new System.Windows.Forms.TreeNode(dit["楼号"].ToString());
                         this.分类treeView.SelectedNode.Nodes.Add(myTnc);
                     }

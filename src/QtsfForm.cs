@@ -160,7 +160,6 @@ namespace wysf
             {
                 this.分类treeView.BeginUpdate();
                 this.分类treeView.Nodes.Clear();
-                TreeNodeCollection tnc = this.分类treeView.Nodes;
                
                 this.分类treeView.Nodes.AddRange(new System.Windows.Forms.TreeNode[] {
                     new System.Windows.Forms.TreeNode("全部业主")});
@@ -182,7 +181,6 @@ namespace wysf
                     this.lhbTableAdapter1.FillBy小区(this.wysfDataSet1.Lhb,XQMC);
                     foreach (DataRow row1 in wysfDataSet1.Tables["lhb"].Rows)
                     {
-                        string LH = row1["楼号"].ToString();
                         TreeNode tn1 = new TreeNode(row1["楼号"].ToString());
                         this.分类treeView.SelectedNode.Nodes.Add(tn1);
                     }

@@ -102,7 +102,6 @@ namespace wysf
                     lhbTableAdapter1.FillBy小区(wysfDataSet1.Lhb, s1);
                     foreach (DataRow dr1 in wysfDataSet1.Tables["lhb"].Rows)
                     {
-                        string s2 = dr1["楼号"].ToString();
                         TreeNode tn = new TreeNode(dr1["楼号"].ToString());
                         分类treeView.SelectedNode.Nodes.Add(tn);
                     }
@@ -129,7 +128,6 @@ namespace wysf
                 // earlier owner can be edited once the selection changes.
                 列表listView.Items.Clear();
                 录入button.Enabled = false;
-                修改button.Enabled = false;
                 修改button.Enabled = false;
                 录入panel.Visible = false;
                 修改panel.Visible = false;
