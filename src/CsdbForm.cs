@@ -156,8 +156,8 @@ namespace wysf
                     lvsi.Text = dr["姓名"].ToString();
                     lvi.SubItems.Add(lvsi);
                     lvsi = new System.Windows.Forms.ListViewItem.ListViewSubItem();
-                    int sss = Convert.ToInt32(dr["初始电表"].ToString());
-                    lvsi.Text = sss.ToString("");
+                    int db = Convert.ToInt32(dr["初始电表"].ToString());
+                    lvsi.Text = db.ToString("");
                     lvi.SubItems.Add(lvsi);
                     this.列表listView.Items.Add(lvi);
                 }
@@ -189,9 +189,9 @@ namespace wysf
                 this.编号textBox.Text = this.列表listView.Items[xh].SubItems[0].Text;
                 this.修改姓名textBox.Text = this.列表listView.Items[xh].SubItems[1].Text;
                 this.姓名textBox.Text = this.列表listView.Items[xh].SubItems[1].Text;
-                int sss = Convert.ToInt32(this.列表listView.Items[xh].SubItems[2].Text);
-                this.修改电表数textBox.Text = sss.ToString(); 
-                this.电表数textBox.Text = sss.ToString();
+                int db = Convert.ToInt32(this.列表listView.Items[xh].SubItems[2].Text);
+                this.修改电表数textBox.Text = db.ToString(); 
+                this.电表数textBox.Text = db.ToString();
                 this.修改button.Enabled = true; 
                 this.录入button.Enabled = true;
             }
@@ -226,12 +226,12 @@ namespace wysf
                 DataRow dr = this.wysfDataSet1.Tables["yzb"].Rows[xh];
                 // Text that is not a whole number makes Convert.ToInt32 throw before anything is
                 // written. The catch below reports it.
-                int sss = Convert.ToInt32(this.电表数textBox.Text);
-                dr["初始电表"] = sss;
+                int db = Convert.ToInt32(this.电表数textBox.Text);
+                dr["初始电表"] = db;
                 this.yzbTableAdapter1.Update(this.wysfDataSet1.yzb);
                 // The list cell changes only after Update returns, so a failed save leaves the old
                 // reading shown.
-                this.列表listView.Items[xh].SubItems[2].Text = sss.ToString();
+                this.列表listView.Items[xh].SubItems[2].Text = db.ToString();
                 // Moves on to the next owner until the last index. After the last owner the panel
                 // closes.
                 if (xh < this.yzjs)
@@ -239,8 +239,8 @@ namespace wysf
                     xh++;
                     this.编号textBox.Text = 列表listView.Items[xh].SubItems[0].Text;
                     this.姓名textBox.Text = 列表listView.Items[xh].SubItems[1].Text;
-                    sss = Convert.ToInt32(this.列表listView.Items[xh].SubItems[2].Text);
-                    this.电表数textBox.Text = sss.ToString("");
+                    db = Convert.ToInt32(this.列表listView.Items[xh].SubItems[2].Text);
+                    this.电表数textBox.Text = db.ToString("");
                     this.电表数textBox.Focus();
                 }
                 else
@@ -290,10 +290,10 @@ namespace wysf
                 // the query.
                 this.yzbTableAdapter1.FillBy小区楼号(this.wysfDataSet1.yzb, this.xqmc, this.lhmc);
                 DataRow dr = this.wysfDataSet1.Tables["yzb"].Rows[xh];
-                int sss = Convert.ToInt32(this.修改电表数textBox.Text);
-                dr["初始电表"] = sss;
+                int db = Convert.ToInt32(this.修改电表数textBox.Text);
+                dr["初始电表"] = db;
                 this.yzbTableAdapter1.Update(this.wysfDataSet1.yzb);
-                this.列表listView.Items[xh].SubItems[2].Text = sss.ToString();
+                this.列表listView.Items[xh].SubItems[2].Text = db.ToString();
                 this.修改panel.Visible = false;
             }
             catch (Exception ex)
